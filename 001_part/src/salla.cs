@@ -1,6 +1,9 @@
 [global::System.Serializable]
 public partial class salla : UnityEngine.MonoBehaviour
 {
+	public float speed;
+	public float amount;
+	
 	public salla()
 	{
 		speed = 1f;

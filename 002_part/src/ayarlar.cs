@@ -126,7 +126,7 @@ public class ayarlar : MonoBehaviour {
             if (GameObject.Find("logo") != null) {
                 GameObject.Find("logo").GetComponent<TextMesh>().text = "INSULATED<color=green>BALL</color>";
             }
-        } else if (dilim.value == 1) {
+        } else if (dilim.value == 6) {
             if (GameObject.Find("dil-sec") != null) {
                 GameObject.Find("dil-sec").GetComponent<TextMesh>().text = "Escolha um Idioma";
             }
@@ -176,7 +176,7 @@ public class ayarlar : MonoBehaviour {
             if (GameObject.Find("logo") != null) {
                 GameObject.Find("logo").GetComponent<TextMesh>().text = "ISOLİERTEN<color=green>BALL</color>";
             }
-        } else if (dilim.value == 6) {
+        } else if (dilim.value == 1) {
             if (GameObject.Find("dil-sec") != null) {
                 GameObject.Find("dil-sec").GetComponent<TextMesh>().text = "Elija un İdioma";
             }

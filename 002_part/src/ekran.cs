@@ -123,6 +123,22 @@ public class ekran : MonoBehaviour {
 		SceneManager.LoadScene ("seviye");
 	}
 
+	// The "meydan" button of meydan-oku: starts the challenge mode at the level it has reached,
+	// or at level 1.
+	public void meydanoku()
+	{
+		clicksesi.Play ();
+		PlayerPrefs.SetString ("skormodu", "aktif");
+		if (PlayerPrefs.GetInt ("meydanokumakilit") > 1)
+		{
+			SceneManager.LoadScene (PlayerPrefs.GetInt ("meydanokumakilit").ToString ());
+		}
+		else
+		{
+			SceneManager.LoadScene ("1");
+		}
+	}
+
 	void Update () 
 	{
 		//--- ayarlar sahnesi ---------------

@@ -17,7 +17,7 @@ public class firstlogin : MonoBehaviour {
 			// Marks the first launch as done so defaults are written only once.
 			PlayerPrefs.SetInt("HasPlayed", 1);
 			PlayerPrefs.SetInt("rekor",0);
-			PlayerPrefs.SetString("kullanicioynamasin", string.Empty);
+			PlayerPrefs.SetString("oyuncuoynamasin", string.Empty);
 		}
 		else
 		{

@@ -18,9 +18,9 @@ public class language : MonoBehaviour
     /// </summary>
     void Start()
     {
-		// Resets the "erenoynamasin" preference to empty on every scene load. Any script that
-		// reads it after this point sees the cleared value.
-		PlayerPrefs.SetString("erenoynamasin", string.Empty);
+		// Resets the "oyuncuoynamasin" preference to empty on every scene load, so that topatici
+		// can launch the ball once in each level.
+		PlayerPrefs.SetString("oyuncuoynamasin", string.Empty);
 		// PlayerPrefs.GetInt returns 0 when the key was never saved, so a fresh install behaves as
 		// kilit 0. The menu treats kilit 0 like kilit 1 because of this.
 		int kilit = PlayerPrefs.GetInt("kilit");

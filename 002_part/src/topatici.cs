@@ -253,7 +253,7 @@ public class topatici : MonoBehaviour
                 myRenderer.color = new Color32(253,116, 255, 255);
                 renkler = "mor";
                 if( sahne>36 && sahne !=50){
-                topcani.mor--;}
+                topcani.PurpleLevel--;}
                 if(sahne>12){
                 if(yesil_portal !=null && yesil_portal_2D.GetType() == typeof(BoxCollider2D)){
                     yesil_portal_2D.offset= new Vector2(0,0);}
