@@ -165,7 +165,7 @@ public static class Oyun
             case Animator a:
                 return "animator " + acik(a.enabled) + string.Concat(a.values.Select(v => " " + v.Key + "=" + v.Value));
             case AudioSource a:
-                return "sound played " + a.playCount + " volume " + a.volume;
+                return "sound played " + a.playCount + (a.isPlaying ? " playing" : string.Empty) + " volume " + a.volume;
             case Behaviour b:
                 return b.GetType().Name + (b.enabled ? string.Empty : " off");
             default:

@@ -85,6 +85,10 @@ public class EkranTestleri : Oyuncu
         Oyna("load gecis");
         Assert.Equal("20", Bul<Text>("level-sayisi").text);
         Renk(7, 33, 58, Bul<Image>("sonraki-seviye").color);
+        Oyna("load over");
+        Assert.Equal("20", Bul<Text>("level-sayisi").text);
+        Assert.Equal(-143f, GameObject.Find("score").transform.position.y);
+        Assert.Null(GameObject.Find("reward"));
 
         Oyna("load ayarlar", "escape");
         Assert.Equal(1, Bul<AudioSource>("clicksesi").playCount);

@@ -20,11 +20,7 @@ namespace GoogleMobileAds.Api
 
     public enum AdPosition { Top, Bottom }
 
-    public class Reward : EventArgs
-    {
-        public string Type;
-        public double Amount;
-    }
+    public class Reward : EventArgs { }
 
     // A loaded banner shows itself, as the SDK's does.
     public class BannerView
@@ -67,7 +63,7 @@ namespace GoogleMobileAds.Api
         {
             Console.WriteLine("ad: rewarded video " + adUnitId + " shown");
             adUnitId = null;
-            OnAdRewarded?.Invoke(this, new Reward { Type = "reward", Amount = 1 });
+            OnAdRewarded?.Invoke(this, new Reward());
         }
     }
 }
