@@ -28,11 +28,14 @@ public static class Sahneler
         Nesne("clicksesi", 0, 0).AddComponent<AudioSource>();
         Nesne("arkaplan", 0, 0).AddComponent<SpriteRenderer>();
 
+        if (!bolum)
+        {
+            Etiket("logo", 0, 400);
+        }
         if (ad != "gecis" && ad != "over" && !bolum)
         {
             Nesne("tasarim", 0, 300).AddComponent<SpriteRenderer>();
             Nesne("alt-kisim-3", 0, -380);
-            Etiket("logo", 0, 400);
         }
 
         if (ad == "menu")
@@ -109,7 +112,6 @@ public static class Sahneler
         }
         else if (ad == "gecis" || ad == "over")
         {
-            Etiket("logo", 0, 400);
             Yazi("checkcon", 0, -300);
             Yazi("level-sayisi", 0, 300);
             Dugme("menu", -100, -200);

@@ -22,6 +22,7 @@ public class yesil : MonoBehaviour {
     SpriteRenderer myRenderer;
     slider mySlider;
     Collider2D myCollider;
+    Sprite[] sprites;
 
     Scene sahnem;
     int sahne;
@@ -32,6 +33,7 @@ public class yesil : MonoBehaviour {
         mySlider = GetComponent<slider>();
         myRenderer = GetComponent<SpriteRenderer>();
         myCollider = GetComponent<Collider2D>();
+        sprites = new Sprite[] { null, sprite1, sprite2, sprite3, sprite4, sprite5, sprite6, sprite7, sprite8, sprite9 };
     }
 
     void Update () {
@@ -40,7 +42,6 @@ public class yesil : MonoBehaviour {
             return;
         }
         // With 9 hits each count has its own sprite; with 3, 2 or 1 hits the steps are wider.
-        Sprite[] sprites = { null, sprite1, sprite2, sprite3, sprite4, sprite5, sprite6, sprite7, sprite8, sprite9 };
         if (cancan2 == 9 && hp >= 1 && hp <= 9) {
             myRenderer.sprite = sprites[hp];
         } else if (cancan2 == 3 && hp >= 1 && hp <= 3) {
