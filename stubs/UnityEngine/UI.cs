@@ -1,5 +1,6 @@
 // A stand-in for the Unity engine's UI (not Unity itself): texts, images, buttons, a dropdown and
-// a slider as plain state; setting a different value raises onValueChanged.
+// a slider as plain state; a value is clamped to the options or to 0..1, and a different one
+// raises onValueChanged.
 using System.Collections.Generic;
 using UnityEngine.Events;
 
@@ -44,6 +45,7 @@ namespace UnityEngine.UI
             get { return current; }
             set
             {
+                value = System.Math.Max(0, System.Math.Min(value, options.Count - 1));
                 if (value == current) return;
                 current = value;
                 onValueChanged.Invoke(value);
@@ -63,6 +65,7 @@ namespace UnityEngine.UI
             get { return current; }
             set
             {
+                value = System.Math.Clamp(value, 0f, 1f);
                 if (value == current) return;
                 current = value;
                 onValueChanged.Invoke(value);
