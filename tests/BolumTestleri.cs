@@ -169,6 +169,10 @@ public class BolumTestleri : Oyuncu
         Oyna("touch top2", "touch top1");
         Assert.Equal("mavi", Bul<topatici>("top").renkler);
         Assert.Equal(0, yigin.yesil);
+
+        yigin.yesil = 1;
+        Oyna("wait 0.02", "touch top1");
+        Assert.Equal("yesil", Bul<topatici>("top").renkler);
     }
 
     [Fact]
@@ -180,6 +184,11 @@ public class BolumTestleri : Oyuncu
 
         Oyna("touch top4", "hit red-engel");
         Assert.Equal(8, sayac.GetInteger("kacta"));
+
+        // A timer that the scene lacks is skipped, with no error.
+        bolum25 yoksayac = new GameObject("yoksayac").AddComponent<bolum25>();
+        (yoksayac.saniye, yoksayac.BallColor, yoksayac.BallObjectName) = ("yok", "red", "red-engel");
+        Oyna("wait 0.04");
     }
 
     [Fact]
@@ -202,12 +211,13 @@ public class BolumTestleri : Oyuncu
     }
 
     [Fact]
-    public void SallaAddsTheSineOfTheTimeEachFrame()
+    public void SallaSwaysAroundItsHeightByTheSineOfTheTimeTimesItsAmount()
     {
         Oyna("load 5");
         Transform eldiven = GameObject.Find("eldiven").transform;
-        float once = eldiven.position.y;
-        Oyna("wait 0.02");
-        Assert.Equal(once + Mathf.Sin(Time.time), eldiven.position.y, 3);
+        float yer = eldiven.position.y - Mathf.Sin(Time.time);
+        Bul<salla>("eldiven").amount = 3f;
+        Oyna("wait 1");
+        Assert.Equal(yer + 3f * Mathf.Sin(Time.time), eldiven.position.y, 3);
     }
 }

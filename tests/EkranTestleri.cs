@@ -8,7 +8,10 @@ public class EkranTestleri : Oyuncu
     [Fact]
     public void SettingsApplyLiveAndStoreOnApply()
     {
-        Oyna("load ayarlar", "set ses-slider 0.25", "set dilim 1");
+        Oyna("load ayarlar");
+        Assert.Equal(1f, Bul<Slider>("ses-slider").value);
+
+        Oyna("set ses-slider 0.25", "set dilim 1");
         Assert.Equal(0.25f, Bul<AudioSource>("oyunsesi").volume);
         Assert.Equal(0.25f, Bul<AudioSource>("clicksesi").volume);
         Assert.Equal("Elija un İdioma", Bul<TextMesh>("dil-sec").text);

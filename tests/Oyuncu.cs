@@ -10,7 +10,8 @@ using Xunit;
 
 /// <summary>
 /// Plays through the example's commands. Each test starts online on an English machine with
-/// cleared PlayerPrefs and opens its own scene; what a script logs as an error fails it.
+/// cleared PlayerPrefs and filled ads, and opens its own scene; what a script logs as an error
+/// fails it.
 /// </summary>
 public abstract class Oyuncu : IDisposable
 {
@@ -26,6 +27,7 @@ public abstract class Oyuncu : IDisposable
         PlayerPrefs.DeleteAll();
         Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         Application.systemLanguage = SystemLanguage.English;
+        GoogleMobileAds.Api.InterstitialAd.filled = true;
     }
 
     protected static void Oyna(params string[] komutlar)

@@ -83,6 +83,13 @@ public class ReklamTestleri : Oyuncu
         {
             Assert.Equal(kez == reklamli[0], Kazan(4 + kez));
         }
+
+        // An unfilled interstitial leaves the win going on without it.
+        GoogleMobileAds.Api.InterstitialAd.filled = false;
+        for (int kez = 0; kez < 7; kez++)
+        {
+            Assert.False(Kazan(4 + kez));
+        }
     }
 
     [Fact]

@@ -3,6 +3,7 @@ public partial class salla : UnityEngine.MonoBehaviour
 {
 	public float speed;
 	public float amount;
+	private float startY;
 	
 	public salla()
 	{
@@ -10,10 +11,16 @@ public partial class salla : UnityEngine.MonoBehaviour
 		amount = 1f;
 	}
 	
+	public virtual void Start()
+	{
+		startY = this.transform.position.y;
+	}
+	
 	public virtual void Update()
 	{
-		// The sine term is added to the current height every frame, so the offsets accumulate.
-		float newY = (this.transform.position.y + UnityEngine.Mathf.Sin(UnityEngine.Time.time * speed));
+		// The sine term, scaled by amount, is taken from the height the object started at, so it
+		// sways around that height.
+		float newY = (startY + UnityEngine.Mathf.Sin(UnityEngine.Time.time * speed) * amount);
 		global::UnityEngine.Vector3 position = this.transform.position;
 		float y;
 		

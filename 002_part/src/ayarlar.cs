@@ -18,10 +18,17 @@ public class ayarlar : MonoBehaviour {
         LoadSettings();
     }
 
+    void OnDisable() {
+        // Takes off what OnEnable added, so that reopening the panel does not add the listeners
+        // twice.
+        musicVolumeSlider.onValueChanged.RemoveAllListeners();
+        dilim.onValueChanged.RemoveAllListeners();
+    }
+
     public void LoadSettings() {
-        // A missing key returns 0, so on first run the slider starts at zero volume. Setting the
-        // slider here also fires the volume listener added in OnEnable.
-        musicVolumeSlider.value = PlayerPrefs.GetFloat("sesduzeyi");
+        // A missing key reads as full volume, the default firstlogin writes. Setting the slider
+        // here also fires the volume listener added in OnEnable.
+        musicVolumeSlider.value = PlayerPrefs.GetFloat("sesduzeyi", 1f);
 
         // The saved language is used only once this flag reads "ayarlar", which sesayarla sets the
         // first time a saved choice differs from the stored one. Until then the device's system

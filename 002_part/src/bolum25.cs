@@ -20,7 +20,10 @@ public class bolum25 : MonoBehaviour {
         // Level scenes must be named by their number; int.Parse throws on any other name.
         sahnem = int.Parse(scene.name);
         gameSaniyemis = GameObject.Find(saniye);
-        compis = GameObject.Find(saniye).GetComponent<Animator>();
+        // Without a timer object there is no animator to drive; Update skips it then.
+        if (gameSaniyemis != null) {
+            compis = gameSaniyemis.GetComponent<Animator>();
+        }
         // BallColor picks which ball component is read; only the component for that colour is
         // looked up, and any other value leaves all four unset.
         if (BallColor == "red") {

@@ -129,8 +129,8 @@ public class bolum37 : MonoBehaviour
 		top49Renderer = GameObject.Find ("top49").GetComponent<SpriteRenderer>();
 
 		// Each collider comes from the same object as its colour's first renderer, found again by
-		// name. That object needs a Collider2D. Without one this field is null, and the first zero
-		// count for that colour throws when it sets enabled.
+		// name. That object needs a Collider2D. Without one this field is null, and the mapping
+		// throws when it sets enabled.
 		top11Collider = GameObject.Find ("top1").GetComponent<Collider2D>();
 		top21Collider = GameObject.Find ("top2").GetComponent<Collider2D>();
 		top31Collider = GameObject.Find ("top3").GetComponent<Collider2D>();
@@ -138,11 +138,12 @@ public class bolum37 : MonoBehaviour
 
 		// Each branch writes all nine renderers, so what is shown depends only on the current
 		// count, not on the previous state. For example, yesil 3 shows top1, top12 and top13 and
-		// hides top14 to top19.
+		// hides top14 to top19. The first piece's collider is on exactly while its count is above
+		// zero.
+		top11Collider.enabled = yesil > 0;
 		if (yesil == 0) {
-			// Only the zero branch touches the collider. Counts 1 to 9 leave it as it is, so after
-			// the count has been zero once, the first piece has no collision even when the count
-			// rises again.
+			// At zero the first piece has no collision; once the count rises again, the line above
+			// turns it back on.
 			top11Collider.enabled = false;
 			top11Renderer.enabled = false;
 			top12Renderer.enabled = false;
@@ -154,8 +155,7 @@ public class bolum37 : MonoBehaviour
 			top18Renderer.enabled = false;
 			top19Renderer.enabled = false;
 		} else if (yesil == 1) {
-			// From 1 upward the first renderer is switched back on, but the collider keeps
-			// whatever state it already had.
+			// From 1 upward the first renderer is switched back on, with its collider.
 			top11Renderer.enabled = true;
 			top12Renderer.enabled = false;
 			top13Renderer.enabled = false;
@@ -251,6 +251,7 @@ public class bolum37 : MonoBehaviour
 
 		// Same mapping for mavi, using top2 and top22 to top29 and top2's collider. For example,
 		// mavi 5 shows top2 and top22 to top25.
+		top21Collider.enabled = mavi > 0;
 		if (mavi == 0) {
 			top21Collider.enabled = false;
 			top21Renderer.enabled = false;
@@ -355,6 +356,7 @@ public class bolum37 : MonoBehaviour
 		}
 
 		// Same mapping for PurpleLevel, using top3 and top32 to top39 and top3's collider.
+		top31Collider.enabled = PurpleLevel > 0;
 		if (PurpleLevel == 0) {
 			top31Collider.enabled = false;
 			top31Renderer.enabled = false;
@@ -459,6 +461,7 @@ public class bolum37 : MonoBehaviour
 		}
 
 		// Same mapping for red, using top4 and top42 to top49 and top4's collider.
+		top41Collider.enabled = red > 0;
 		if (red == 0) {
 			top41Collider.enabled = false;
 			top41Renderer.enabled = false;
@@ -571,7 +574,8 @@ public class bolum37 : MonoBehaviour
 	void Update()
 	{
 		// Zero hides all nine yesil pieces and disables the first piece's collider again on every
-		// frame while the count stays zero.
+		// frame while the count stays zero; above zero the collider is on again.
+		top11Collider.enabled = yesil > 0;
 		if (yesil == 0) {
 			// Because this runs every frame, collision on top1 stays off while yesil is zero, even
 			// if something else enables this collider in between.
@@ -679,6 +683,7 @@ public class bolum37 : MonoBehaviour
 
 		// mavi stack. Same rule: zero hides everything and turns off top2's collision every frame,
 		// and 1 to 9 show that many pieces from top2 upward.
+		top21Collider.enabled = mavi > 0;
 		if (mavi == 0) {
 			top21Collider.enabled = false;
 			top21Renderer.enabled = false;
@@ -784,6 +789,7 @@ public class bolum37 : MonoBehaviour
 
 		// PurpleLevel stack. Same rule, with top3 as the first piece and the only collider
 		// changed.
+		top31Collider.enabled = PurpleLevel > 0;
 		if (PurpleLevel == 0) {
 			top31Collider.enabled = false;
 			top31Renderer.enabled = false;
@@ -889,6 +895,7 @@ public class bolum37 : MonoBehaviour
 
 		// red stack. Same rule, with top4 as the first piece and the only collider changed. A red
 		// count of 7 shows top4 and top42 to top47 and hides top48 and top49.
+		top41Collider.enabled = red > 0;
 		if (red == 0) {
 			top41Collider.enabled = false;
 			top41Renderer.enabled = false;

@@ -991,7 +991,7 @@ public class language : MonoBehaviour
                     GameObject.Find("menu").GetComponentInChildren<Text>().text = "Menu";
                 }
                 if (GameObject.Find("seviye-sec") != null) {
-                    GameObject.Find("seviye-sec").GetComponentInChildren<Text>().text = "Choose a Level";
+                    GameObject.Find("seviye-sec").GetComponentInChildren<Text>().text = "Choisissez un Niveau";
                 }
                 if (GameObject.Find("acik") != null) {
                     GameObject.Find("acik").GetComponent<TextMesh>().text = "Ouvert";

@@ -19,14 +19,18 @@ public class reward : MonoBehaviour {
     void Start () {
         reklamObjesi = GoogleMobileAds.Api.RewardBasedVideoAd.Instance;
         izleme = PlayerPrefs.GetInt("izleme");
-        // The ad instance is shared across scenes. Removing the handler before adding it keeps
-        // reloads from stacking duplicate handlers, which would spend several credits per reward.
+        // The ad instance is shared across scenes, so OnDestroy takes the handler off again;
+        // otherwise every reload would leave one more, and one reward would run them all.
         reklamObjesi.OnAdRewarded -= OyuncuyuOdullendir;
         reklamObjesi.OnAdRewarded += OyuncuyuOdullendir;
         karart = GameObject.Find("karart");
         kapat = GameObject.Find("kapat");
         error = GameObject.Find("error");
 
+    }
+
+    void OnDestroy () {
+        GoogleMobileAds.Api.RewardBasedVideoAd.Instance.OnAdRewarded -= OyuncuyuOdullendir;
     }
 	
 	// Update is called once per frame

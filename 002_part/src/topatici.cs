@@ -19,6 +19,7 @@ public class topatici : MonoBehaviour
     private int eski;
     private int sonrakilevel;
     private InterstitialAd reklamObjesi;
+    private bool reklamYuklenemedi;
     private Animator elektrikim;
     private AudioSource elektriksesi;
     private GameObject saniyem;
@@ -290,8 +291,11 @@ public class topatici : MonoBehaviour
 
     IEnumerator ReklamiGoster()
     {
-        while (!reklamObjesi.IsLoaded())
+        // A request that fails or goes unfilled ends the wait too, and the next scene opens
+        // without the ad.
+        while (!reklamObjesi.IsLoaded() && !reklamYuklenemedi)
         yield return null;
+        if (reklamObjesi.IsLoaded())
         reklamObjesi.Show();
         SceneManager.LoadScene(yenisahnem);
     }
@@ -344,6 +348,7 @@ public class topatici : MonoBehaviour
                 reklamObjesi.Destroy();
 
             reklamObjesi = new InterstitialAd("YOUR_AD_UNIT_ID");
+            reklamObjesi.OnAdFailedToLoad += (sender, args) => { reklamYuklenemedi = true; };
 
             AdRequest reklamIstegi = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
             reklamObjesi.LoadAd(reklamIstegi);

@@ -1,5 +1,6 @@
 // A stand-in for the Google Mobile Ads SDK (not the SDK itself): an ad is loaded as soon as it is
-// requested, and showing or hiding one prints a line naming that ad instead of drawing it.
+// requested (an interstitial fails to load while the host leaves it unfilled), and showing or
+// hiding one prints a line naming that ad instead of drawing it.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -22,6 +23,8 @@ namespace GoogleMobileAds.Api
 
     public class Reward : EventArgs { }
 
+    public class AdFailedToLoadEventArgs : EventArgs { }
+
     // A loaded banner shows itself, as the SDK's does.
     public class BannerView
     {
@@ -39,9 +42,18 @@ namespace GoogleMobileAds.Api
         readonly string adUnitId;
         bool loaded;
 
+        // Host side: false, and every request fails as unfilled.
+        public static bool filled = true;
+
+        public event EventHandler<AdFailedToLoadEventArgs> OnAdFailedToLoad;
+
         public InterstitialAd(string adUnitId) { this.adUnitId = adUnitId; }
 
-        public void LoadAd(AdRequest request) { loaded = true; }
+        public void LoadAd(AdRequest request)
+        {
+            loaded = filled;
+            if (!filled) OnAdFailedToLoad?.Invoke(this, new AdFailedToLoadEventArgs());
+        }
         public bool IsLoaded() { return loaded; }
         public void Show() { Console.WriteLine("ad: interstitial " + adUnitId + " shown"); }
         public void Destroy() { loaded = false; }
