@@ -201,7 +201,7 @@ public class BlueCan : MonoBehaviour {
                 {
                     // The other piece must have a TextMesh on itself or a child, or this throws
                     // NullReferenceException. Example: Hp 2, cancan2 3 gives "2 / 3".
-                    all.GetComponentInChildren<TextMesh>().text = string.Empty + hpText + " / " + maxText + string.Empty;
+                    all.GetComponentInChildren<TextMesh>().text = hpText + " / " + maxText;
                 }
             }
             else
@@ -342,7 +342,7 @@ public class BlueCan : MonoBehaviour {
                 string maxText = cancan2.ToString();
                 if (hpText != "0")
                 {
-                    all.GetComponentInChildren<TextMesh>().text = string.Empty + hpText + " / " + maxText + string.Empty;
+                    all.GetComponentInChildren<TextMesh>().text = hpText + " / " + maxText;
                 }
             }
         }

@@ -195,7 +195,7 @@ public class PurpleCan : MonoBehaviour {
                 {
                     // Needs a TextMesh on the other piece or one of its children. Example: Hp 1,
                     // cancan2 2 gives "1 / 2".
-                    all.GetComponentInChildren<TextMesh>().text = string.Empty + hpText + " / " + maxText + string.Empty;
+                    all.GetComponentInChildren<TextMesh>().text = hpText + " / " + maxText;
                 }
             }
             else
@@ -332,7 +332,7 @@ public class PurpleCan : MonoBehaviour {
                 string maxText = cancan2.ToString();
                 if (hpText != "0")
                 {
-                    all.GetComponentInChildren<TextMesh>().text = string.Empty + hpText + " / " + maxText + string.Empty;
+                    all.GetComponentInChildren<TextMesh>().text = hpText + " / " + maxText;
                 }
             }
         }

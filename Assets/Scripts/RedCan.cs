@@ -190,7 +190,7 @@ public class RedCan : MonoBehaviour {
                 {
                     // Example: Hp 3, cancan2 9 gives "3 / 9". Throws if the other piece has no
                     // TextMesh on itself or a child.
-                    all.GetComponentInChildren<TextMesh>().text = string.Empty + hpText + " / " + maxText + string.Empty;
+                    all.GetComponentInChildren<TextMesh>().text = hpText + " / " + maxText;
                 }
             }
             else
@@ -327,7 +327,7 @@ public class RedCan : MonoBehaviour {
                 string maxText = cancan2.ToString();
                 if (hpText != "0")
                 {
-                    all.GetComponentInChildren<TextMesh>().text = string.Empty + hpText + " / " + maxText + string.Empty;
+                    all.GetComponentInChildren<TextMesh>().text = hpText + " / " + maxText;
                 }
             }
         }

@@ -31,7 +31,7 @@ public class ekran : MonoBehaviour {
 		if (sahne == "over" && PlayerPrefs.GetString("skormodu") == "aktif" && GameObject.Find ("reward-info") != null)
 		{
 		// Shows the remaining rewarded views out of a fixed maximum of 9.
-		GameObject.Find ("reward-info").GetComponent<Text> ().text = PlayerPrefs.GetInt("izleme") + "/" + "9";
+		GameObject.Find ("reward-info").GetComponent<Text> ().text = PlayerPrefs.GetInt("izleme") + "/9";
 		}
 
 		//--- over sahnesi ---------
@@ -94,7 +94,7 @@ public class ekran : MonoBehaviour {
 		// Outside score mode the score text is moved to y = -143.
 		if (sahne == "over" && PlayerPrefs.GetString ("skormodu") != "aktif")
 		{
-		GameObject.Find ("score").transform.position = new Vector3 (0, (float)-143, 0);
+		GameObject.Find ("score").transform.position = new Vector3 (0, -143, 0);
 		}
 
 		//---- İnternet yoksa --
@@ -105,7 +105,7 @@ public class ekran : MonoBehaviour {
 			if (sahne == "menu" || sahne == "ayarlar" || sahne == "baslangic" || sahne == "cikis" || sahne == "kolay" || sahne == "orta" || sahne == "zor" || sahne == "seviye" || sahne == "meydan-oku")
 			{
 				GameObject.Find ("tasarim").GetComponent<SpriteRenderer>().enabled = false ;
-				GameObject.Find ("alt-kisim-3").transform.position = new Vector3 (0, (float)-412,0);
+				GameObject.Find ("alt-kisim-3").transform.position = new Vector3 (0, -412,0);
 			}
 		}
 	}

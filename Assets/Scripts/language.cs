@@ -390,9 +390,8 @@ public class language : MonoBehaviour
                         GameObject.Find("score-info").GetComponent<Text>().text = "Puan Nasıl Hesaplanır:\nSeviye x 10000 +\nKalan Ödül x 1000 +\nKalan Zamanlar x 10 = Puan";
                     }
                     if (GameObject.Find("puan") != null) {
-              // Appending string.Empty turns the int into a string. A missing "sonskor" key shows
-              // 0.
-              GameObject.Find("puan").GetComponent<Text>().text = "Puan: " + PlayerPrefs.GetInt("sonskor") + string.Empty;
+              // A missing "sonskor" key shows 0.
+              GameObject.Find("puan").GetComponent<Text>().text = "Puan: " + PlayerPrefs.GetInt("sonskor");
                     }
                     if (GameObject.Find("sure-bitti") != null) {
                         GameObject.Find("sure-bitti").GetComponent<Text>().text = "Meydan Okuma Başarısız";
@@ -403,7 +402,7 @@ public class language : MonoBehaviour
                     if (GameObject.Find("meydan-okuma") != null) {
                         // The record is read from "rekor". GetInt returns 0 when it was never
                         // saved, so a first run shows 0.
-                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor")+ string.Empty;
+                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                     }
                     if (GameObject.Find("reward") != null) {
                         // The reward button names the level the run ended on, taken from
@@ -453,7 +452,7 @@ public class language : MonoBehaviour
                     GameObject.Find("rekor").GetComponent<TextMesh>().text = "Rekor";
                 }
                 if (GameObject.Find("meydan-okuma") != null) {
-                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor")+ string.Empty;
+                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                 }
                 if (GameObject.Find("logo") != null) {
                     GameObject.Find("logo").GetComponent<TextMesh>().text = "YALITKAN<color=green>TOP</color>";
@@ -760,7 +759,7 @@ public class language : MonoBehaviour
                         GameObject.Find("score-info").GetComponent<Text>().text = "How to Calculate Score:\nLevel x 10000 +\nRemaining Reward x 1000 +\nRemaining Times x 10 = Score";
                     }
                     if (GameObject.Find("puan") != null) {
-                        GameObject.Find("puan").GetComponent<Text>().text = "Score: " + PlayerPrefs.GetInt("sonskor") +string.Empty;
+                        GameObject.Find("puan").GetComponent<Text>().text = "Score: " + PlayerPrefs.GetInt("sonskor");
                     }
                     if (GameObject.Find("sure-bitti") != null) {
                         GameObject.Find("sure-bitti").GetComponent<Text>().text = "Challenge Failed";
@@ -769,7 +768,7 @@ public class language : MonoBehaviour
                         GameObject.Find("rekor").GetComponent<TextMesh>().text = "High";
                     }
                     if (GameObject.Find("meydan-okuma") != null) {
-                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text =PlayerPrefs.GetInt("rekor") + string.Empty;
+                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text =PlayerPrefs.GetInt("rekor").ToString();
                     }
                     if (GameObject.Find("reward") != null) {
                         GameObject.Find("reward").GetComponentInChildren<Text>().text = "Level " + PlayerPrefs.GetInt("sonsahne12") + " (Ad)";
@@ -817,7 +816,7 @@ public class language : MonoBehaviour
                     GameObject.Find("rekor").GetComponent<TextMesh>().text = "High";
                 }
                 if (GameObject.Find("meydan-okuma") != null) {
-                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                 }
                 if (GameObject.Find("logo") != null) {
                     GameObject.Find("logo").GetComponent<TextMesh>().text = "INSULATED<color=green>BALL</color>";
@@ -1120,7 +1119,7 @@ public class language : MonoBehaviour
                         GameObject.Find("score-info").GetComponent<Text>().text = "Comment calculer le score:\nNiveau x 10000 +\nRécompense Restante x 1000 +\nTemps Restant x 10 = Punto";
                     }
                     if (GameObject.Find("puan") != null) {
-                        GameObject.Find("puan").GetComponent<Text>().text = "Score: " + PlayerPrefs.GetInt("sonskor") + string.Empty;
+                        GameObject.Find("puan").GetComponent<Text>().text = "Score: " + PlayerPrefs.GetInt("sonskor");
                     }
                     if (GameObject.Find("sure-bitti") != null) {
                         GameObject.Find("sure-bitti").GetComponent<Text>().text = "Défi échoué";
@@ -1129,7 +1128,7 @@ public class language : MonoBehaviour
                         GameObject.Find("rekor").GetComponent<TextMesh>().text = "Haute";
                     }
                     if (GameObject.Find("meydan-okuma") != null) {
-                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                     }
                     if (GameObject.Find("reward") != null) {
                         GameObject.Find("reward").GetComponentInChildren<Text>().text = "Niveau " + PlayerPrefs.GetInt("sonsahne12") + " (Ad)";
@@ -1180,7 +1179,7 @@ public class language : MonoBehaviour
                     GameObject.Find("rekor").GetComponent<TextMesh>().text = "Haute";
                 }
                 if (GameObject.Find("meydan-okuma") != null) {
-                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                 }
                 // Locked unless kilit is exactly 49, as in the other languages.
                 if (PlayerPrefs.GetInt("kilit") != 49) {
@@ -1475,7 +1474,7 @@ public class language : MonoBehaviour
                         GameObject.Find("score-info").GetComponent<Text>().text = "Wie Man Punkte Berechnet:\nNiveau x 10000 +\nVerbleibende Belohnung x 1000 +\nVerbleibende Zeit x 10 = Punto";
                     }
                     if (GameObject.Find("puan") != null) {
-                        GameObject.Find("puan").GetComponent<Text>().text = "Ergebnis: " + PlayerPrefs.GetInt("sonskor") +string.Empty;
+                        GameObject.Find("puan").GetComponent<Text>().text = "Ergebnis: " + PlayerPrefs.GetInt("sonskor");
                     }
                     if (GameObject.Find("sure-bitti") != null) {
                         GameObject.Find("sure-bitti").GetComponent<Text>().text = "Die Abfrage ist\n fehlgeschlagen";
@@ -1484,7 +1483,7 @@ public class language : MonoBehaviour
                         GameObject.Find("rekor").GetComponent<TextMesh>().text = "Hoch";
                     }
                     if (GameObject.Find("meydan-okuma") != null) {
-                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text =  PlayerPrefs.GetInt("rekor") + string.Empty;
+                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text =  PlayerPrefs.GetInt("rekor").ToString();
                     }
                     if (GameObject.Find("reward") != null) {
                         GameObject.Find("reward").GetComponentInChildren<Text>().text = "Stufe " + PlayerPrefs.GetInt("sonsahne12") + " (Ad)";
@@ -1532,7 +1531,7 @@ public class language : MonoBehaviour
                     GameObject.Find("rekor").GetComponent<TextMesh>().text = "Hoch";
                 }
                 if (GameObject.Find("meydan-okuma") != null) {
-                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                 }
                 if (GameObject.Find("logo") != null) {
                     GameObject.Find("logo").GetComponent<TextMesh>().text = "ISOLİERTEN<color=green>BALL</color>";
@@ -1829,7 +1828,7 @@ public class language : MonoBehaviour
                         GameObject.Find("score-info").GetComponent<Text>().text = "Come calcolare il punteggio:\nLivello x 10000 +\nPremio Rimanente x 1000 +\nTempo Rimanente x 10 = Punto";
                     }
                     if (GameObject.Find("puan") != null) {
-                        GameObject.Find("puan").GetComponent<Text>().text = "Punto: " + PlayerPrefs.GetInt("sonskor") +string.Empty;
+                        GameObject.Find("puan").GetComponent<Text>().text = "Punto: " + PlayerPrefs.GetInt("sonskor");
                     }
                     if (GameObject.Find("sure-bitti") != null) {
                         GameObject.Find("sure-bitti").GetComponent<Text>().text = "La Sfida Fallisce";
@@ -1838,7 +1837,7 @@ public class language : MonoBehaviour
                         GameObject.Find("rekor").GetComponent<TextMesh>().text = "Alto";
                     }
                     if (GameObject.Find("meydan-okuma") != null) {
-                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                     }
                     if (GameObject.Find("reward") != null) {
                         GameObject.Find("reward").GetComponentInChildren<Text>().text = "Livello " + PlayerPrefs.GetInt("sonsahne12") + " (Ad)";
@@ -1889,7 +1888,7 @@ public class language : MonoBehaviour
                     GameObject.Find("rekor").GetComponent<TextMesh>().text = "Alto";
                 }
                 if (GameObject.Find("meydan-okuma") != null) {
-                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                 }
                 // Here the locked texts are set before "info" is destroyed, and the order is
                 // independent because they touch different objects.
@@ -2187,7 +2186,7 @@ public class language : MonoBehaviour
                     // This branch sets no "score-info" text, so that object keeps its scene text
                     // in challenge mode.
                     if (GameObject.Find("puan") != null) {
-                        GameObject.Find("puan").GetComponent<Text>().text = "Puntuación: " + PlayerPrefs.GetInt("sonskor") +string.Empty;
+                        GameObject.Find("puan").GetComponent<Text>().text = "Puntuación: " + PlayerPrefs.GetInt("sonskor");
                     }
                     if (GameObject.Find("reward") != null) {
                         GameObject.Find("reward").GetComponentInChildren<Text>().text = "Nivel " + PlayerPrefs.GetInt("sonsahne12") + " (Ad)";
@@ -2199,7 +2198,7 @@ public class language : MonoBehaviour
                         GameObject.Find("rekor").GetComponent<TextMesh>().text = "Alto";
                     }
                     if (GameObject.Find("meydan-okuma") != null) {
-                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor")  + string.Empty;
+                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                     }
                 }
             }
@@ -2247,7 +2246,7 @@ public class language : MonoBehaviour
                     GameObject.Find("rekor").GetComponent<TextMesh>().text = "Alto";
                 }
                 if (GameObject.Find("meydan-okuma") != null) {
-                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                 }
                 // Locked unless kilit is exactly 49.
                 if (PlayerPrefs.GetInt("kilit") != 49) {
@@ -2540,7 +2539,7 @@ public class language : MonoBehaviour
                         GameObject.Find("score-info").GetComponent<Text>().text = "Como calcular pontuação:\nNível x 10000 +\nPrêmio Restante x 1000 +\nTempo Restante x 10 = Ponto";
                     }
                     if (GameObject.Find("puan") != null) {
-                        GameObject.Find("puan").GetComponent<Text>().text = "Ponto: " + PlayerPrefs.GetInt("sonskor") +string.Empty;
+                        GameObject.Find("puan").GetComponent<Text>().text = "Ponto: " + PlayerPrefs.GetInt("sonskor");
                     }
                     if (GameObject.Find("sure-bitti") != null) {
                         GameObject.Find("sure-bitti").GetComponent<Text>().text = "Desafío Desafiado";
@@ -2549,7 +2548,7 @@ public class language : MonoBehaviour
                         GameObject.Find("rekor").GetComponent<TextMesh>().text = "Alto";
                     }
                     if (GameObject.Find("meydan-okuma") != null) {
-                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                     }
                     if (GameObject.Find("reward") != null) {
                         GameObject.Find("reward").GetComponentInChildren<Text>().text = "Nível " + PlayerPrefs.GetInt("sonsahne12") + " (Ad)";
@@ -2600,7 +2599,7 @@ public class language : MonoBehaviour
                     GameObject.Find("rekor").GetComponent<TextMesh>().text = "Alto";
                 }
                 if (GameObject.Find("meydan-okuma") != null) {
-                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                 }
                 // Locked unless kilit is exactly 49.
                 if (PlayerPrefs.GetInt("kilit") != 49) {
@@ -2898,7 +2897,7 @@ public class language : MonoBehaviour
                         GameObject.Find("score-info").GetComponent<Text>().text = "How to Calculate Score:\nLevel x 10000 +\nRemaining Reward x 1000 +\nRemaining Times x 10 = Score";
                     }
                     if (GameObject.Find("puan") != null) {
-                        GameObject.Find("puan").GetComponent<Text>().text = "Score: " + PlayerPrefs.GetInt("sonskor") +string.Empty;
+                        GameObject.Find("puan").GetComponent<Text>().text = "Score: " + PlayerPrefs.GetInt("sonskor");
                     }
                     if (GameObject.Find("sure-bitti") != null) {
                         GameObject.Find("sure-bitti").GetComponent<Text>().text = "Challenge Failed";
@@ -2907,7 +2906,7 @@ public class language : MonoBehaviour
                         GameObject.Find("rekor").GetComponent<TextMesh>().text = "High";
                     }
                     if (GameObject.Find("meydan-okuma") != null) {
-                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                        GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                     }
                     if (GameObject.Find("reward") != null) {
                         GameObject.Find("reward").GetComponentInChildren<Text>().text = "Level " + PlayerPrefs.GetInt("sonsahne12") + " (Ad)";
@@ -2955,7 +2954,7 @@ public class language : MonoBehaviour
                     GameObject.Find("rekor").GetComponent<TextMesh>().text = "High";
                 }
                 if (GameObject.Find("meydan-okuma") != null) {
-                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor") + string.Empty;
+                    GameObject.Find("meydan-okuma").GetComponentInChildren<Text>().text = PlayerPrefs.GetInt("rekor").ToString();
                 }
                 if (GameObject.Find("logo") != null) {
                     GameObject.Find("logo").GetComponent<TextMesh>().text = "INSULATED<color=green>BALL</color>";

@@ -86,11 +86,9 @@ public class reward : MonoBehaviour {
         izleme--;
         PlayerPrefs.SetInt("izleme", izleme);
 
-        string a;
         // Reloads the scene named by the stored level number. A missing "sonsahne12" key reads as
         // 0 and loads the scene named "0".
-        a = PlayerPrefs.GetInt("sonsahne12").ToString();
-        SceneManager.LoadScene(a);
+        SceneManager.LoadScene(PlayerPrefs.GetInt("sonsahne12").ToString());
 
     }
 }

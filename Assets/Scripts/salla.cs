@@ -20,12 +20,9 @@ public partial class salla : UnityEngine.MonoBehaviour
 	{
 		// The sine term, scaled by amount, is taken from the height the object started at, so it
 		// sways around that height.
-		float newY = (startY + UnityEngine.Mathf.Sin(UnityEngine.Time.time * speed) * amount);
+		float newY = startY + UnityEngine.Mathf.Sin(UnityEngine.Time.time * speed) * amount;
 		global::UnityEngine.Vector3 position = this.transform.position;
-		float y;
-		
-		y = newY;
-		position.y = y;
+		position.y = newY;
 		// Vector3 is a copied struct, so assigning it back is what moves the object.
 		this.transform.position = position;
 	}

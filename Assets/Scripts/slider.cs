@@ -40,7 +40,7 @@ public class slider : MonoBehaviour
         }
 
     if(pos.y<sinirinibil&&pek=="1"){
-        transform.Translate(0, speed * Time.deltaTime * 1 , 0);
+        transform.Translate(0, speed * Time.deltaTime , 0);
         if(pos.y>inis1&&pos.y<inis2){
             pek="2";}
         }

@@ -9,7 +9,6 @@ public class timemanager : MonoBehaviour
 
     public float countdownTo;
     private Rigidbody2D rb;
-    string yenisahnem;
     
     public void Start()
         {
@@ -27,8 +26,7 @@ public class timemanager : MonoBehaviour
         countdownText.text =countdownTo.ToString(); 
         }   
         if(countdownTo<0){
-            yenisahnem="over";
-            SceneManager.LoadScene(yenisahnem);
+            SceneManager.LoadScene("over");
             PlayerPrefs.SetString("surebaslasin",string.Empty);
         }
         }

@@ -372,17 +372,17 @@ public class topatici : MonoBehaviour
       if(other.gameObject.name == "saniyem"){
           Destroy(saniyem);
           geri_sayim.countdownTo+=float.Parse(saniyemT.text);
-         arti_saniyem.text="+ "+ saniyemT.text + string.Empty;
+         arti_saniyem.text="+ "+ saniyemT.text;
          Destroy(arti_saniyem,2f);}
      if(other.gameObject.name == "saniyem-1"){
           Destroy(saniyem_1);
           geri_sayim.countdownTo+=float.Parse(saniyemT_1.text);
-          arti_saniyem_1.text="+ "+ saniyemT_1.text + string.Empty;
+          arti_saniyem_1.text="+ "+ saniyemT_1.text;
           Destroy(arti_saniyem_1,2f);}
       if(other.gameObject.name == "saniyem-2"){
           Destroy(saniyem_2);
           geri_sayim.countdownTo+=float.Parse(saniyemT_2.text);
-          arti_saniyem_2.text="+ "+ saniyemT_2.text + string.Empty;
+          arti_saniyem_2.text="+ "+ saniyemT_2.text;
           Destroy(arti_saniyem_2,2f);}      
     }
 
