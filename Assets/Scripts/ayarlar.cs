@@ -91,31 +91,31 @@ public class ayarlar : MonoBehaviour {
     /// stored as English.
     /// </summary>
     public void sesayarla() {
-        string diliplater;
+        string secilenDil;
         if (dilim.value == 0) {
-            diliplater = "English";
+            secilenDil = "English";
         } else if (dilim.value == 1) {
-            diliplater = "Spanish";
+            secilenDil = "Spanish";
         } else if (dilim.value == 2) {
-            diliplater = "Turkish";
+            secilenDil = "Turkish";
         } else if (dilim.value == 3) {
-            diliplater = "Italian";
+            secilenDil = "Italian";
         } else if (dilim.value == 4) {
-            diliplater = "French";
+            secilenDil = "French";
         } else if (dilim.value == 5) {
-            diliplater = "German";
+            secilenDil = "German";
         } else if (dilim.value == 6) {
-            diliplater = "Portuguese";
+            secilenDil = "Portuguese";
         } else {
-            diliplater = "English";
+            secilenDil = "English";
         }
         PlayerPrefs.SetFloat("sesduzeyi", musicVolumeSlider.value);
         // The flag is raised only when the choice differs from what is stored. Once set, it is
         // never cleared here.
-        if (diliplater != PlayerPrefs.GetString("dil-secenegim")) {
+        if (secilenDil != PlayerPrefs.GetString("dil-secenegim")) {
             PlayerPrefs.SetString("dilayariacikmi", "ayarlar");
         }
-        PlayerPrefs.SetString("dil-secenegim", diliplater);
+        PlayerPrefs.SetString("dil-secenegim", secilenDil);
     }
 
     /// <summary>

@@ -8,8 +8,8 @@ public class bolum25 : MonoBehaviour {
     public string BallObjectName;
     private Scene scene;
     private int sahnem;
-    private GameObject gameSaniyemis;
-    private Animator compis;
+    private GameObject saniyeObjesi;
+    private Animator saniyeAnimator;
     private RedCan redcan;
     private BlueCan mavican;
     private PurpleCan morcan;
@@ -19,10 +19,10 @@ public class bolum25 : MonoBehaviour {
         scene = SceneManager.GetActiveScene();
         // Level scenes must be named by their number; int.Parse throws on any other name.
         sahnem = int.Parse(scene.name);
-        gameSaniyemis = GameObject.Find(saniye);
+        saniyeObjesi = GameObject.Find(saniye);
         // Without a timer object there is no animator to drive; Update skips it then.
-        if (gameSaniyemis != null) {
-            compis = gameSaniyemis.GetComponent<Animator>();
+        if (saniyeObjesi != null) {
+            saniyeAnimator = saniyeObjesi.GetComponent<Animator>();
         }
         // BallColor picks which ball component is read; only the component for that colour is
         // looked up, and any other value leaves all four unset.
@@ -41,27 +41,27 @@ public class bolum25 : MonoBehaviour {
         // Runs every frame, copying the ball's remaining hits, level number and timer type into
         // the animator parameters that drive the timer animation. The null check skips this when
         // no timer object named by saniye was found.
-        if (BallColor == "red" && gameSaniyemis != null) {
-            compis.SetInteger("kacta", redcan.Hp);
-            compis.SetInteger("level", sahnem);
-            compis.SetInteger("saniyeturu", saniyeturu);
+        if (BallColor == "red" && saniyeObjesi != null) {
+            saniyeAnimator.SetInteger("kacta", redcan.Hp);
+            saniyeAnimator.SetInteger("level", sahnem);
+            saniyeAnimator.SetInteger("saniyeturu", saniyeturu);
         }
-        if (BallColor == "mavi" && gameSaniyemis != null) {
-            compis.SetInteger("kacta", mavican.Hp);
-            compis.SetInteger("level", sahnem);
-            compis.SetInteger("saniyeturu", saniyeturu);
+        if (BallColor == "mavi" && saniyeObjesi != null) {
+            saniyeAnimator.SetInteger("kacta", mavican.Hp);
+            saniyeAnimator.SetInteger("level", sahnem);
+            saniyeAnimator.SetInteger("saniyeturu", saniyeturu);
         }
-        if (BallColor == "yesil" && gameSaniyemis != null) {
+        if (BallColor == "yesil" && saniyeObjesi != null) {
             // The yesil component exposes its hit count as lowercase hp, unlike the other three.
-            compis.SetInteger("kacta", yesilcan.hp);
-            compis.SetInteger("level", sahnem);
-            compis.SetInteger("saniyeturu", saniyeturu);
+            saniyeAnimator.SetInteger("kacta", yesilcan.hp);
+            saniyeAnimator.SetInteger("level", sahnem);
+            saniyeAnimator.SetInteger("saniyeturu", saniyeturu);
         }
 
-        if (BallColor == "mor" && gameSaniyemis != null) {
-            compis.SetInteger("kacta", morcan.Hp);
-            compis.SetInteger("level", sahnem);
-            compis.SetInteger("saniyeturu", saniyeturu);
+        if (BallColor == "mor" && saniyeObjesi != null) {
+            saniyeAnimator.SetInteger("kacta", morcan.Hp);
+            saniyeAnimator.SetInteger("level", sahnem);
+            saniyeAnimator.SetInteger("saniyeturu", saniyeturu);
         }
     }
 }

@@ -14,7 +14,7 @@ public class slider : MonoBehaviour
 
     public float speed = 100.0f;
 
-    string pek = "1";
+    string yon = "1";
 
     void Start()
  {       
@@ -39,18 +39,18 @@ public class slider : MonoBehaviour
         transform.Translate(0, speed * Time.deltaTime * -1 , 0);
         }
 
-    if(pos.y<sinirinibil&&pek=="1"){
+    if(pos.y<sinirinibil&&yon=="1"){
         transform.Translate(0, speed * Time.deltaTime , 0);
         if(pos.y>inis1&&pos.y<inis2){
-            pek="2";}
+            yon="2";}
         }
 
-    if(pek=="2"){
+    if(yon=="2"){
         transform.Translate(0, speed * Time.deltaTime * -1 , 0);
         }
 
     if(pos.y>cikis1&&pos.y<cikis2){
-            pek="1";}
+            yon="1";}
 
 }
 

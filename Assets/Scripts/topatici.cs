@@ -10,7 +10,7 @@ public class topatici : MonoBehaviour
     public float sayim;
     private static int loadCount = 0;
     private Rigidbody2D rb;
-    private RaycastHit2D hit2;
+    private RaycastHit2D hit;
     public string renkler;
     private SpriteRenderer myRenderer;
     private Scene sahnem;
@@ -25,7 +25,7 @@ public class topatici : MonoBehaviour
     private GameObject saniyem;
     private GameObject saniyem_1;
     private GameObject saniyem_2;
-    private AudioSource ccaudio;
+    private AudioSource kazanmasesi;
     private RedCan redcan;
     private BlueCan mavican;
     private PurpleCan morcan;
@@ -34,8 +34,8 @@ public class topatici : MonoBehaviour
     private BlueCan mavican_1;
     private PurpleCan morcan_1;
     private yesil yesilcan_1;
-    private AudioSource audios;
-    private AudioSource maudio;
+    private AudioSource kirilmasesi;
+    private AudioSource kirilmamasesi;
     private TextMesh saniyemT;
     private TextMesh saniyemT_1;
     private TextMesh saniyemT_2;
@@ -43,7 +43,7 @@ public class topatici : MonoBehaviour
     Text arti_saniyem_1;
     Text arti_saniyem_2;
     timemanager geri_sayim;
-    private AudioSource cccaudio;
+    private AudioSource portalsesi;
     bolum37 topcani;
     private GameObject yesil_portal;
     private GameObject mor_portal;
@@ -71,8 +71,8 @@ public class topatici : MonoBehaviour
         kapattimi2=GameObject.Find("yol2").GetComponent<Animator>();
         GameObject.Find("fade").GetComponent<Image>().enabled =true;
         topcani=GetComponent<bolum37>();
-        audios = GameObject.Find("kirilma").GetComponent<AudioSource>();
-        maudio = GameObject.Find("kirilmama").GetComponent<AudioSource>();
+        kirilmasesi = GameObject.Find("kirilma").GetComponent<AudioSource>();
+        kirilmamasesi = GameObject.Find("kirilmama").GetComponent<AudioSource>();
         if (GameObject.Find("CountdownText")!=null){
         geri_sayim = GameObject.Find("CountdownText").GetComponent<timemanager>();
         }
@@ -161,10 +161,10 @@ public class topatici : MonoBehaviour
         PlayerPrefs.SetString("surebaslasin",string.Empty);  
         myRenderer = GameObject.Find("top").GetComponent<SpriteRenderer>();
         PlayerPrefs.SetInt("sonsahne12",sahne);
-        ccaudio =GameObject.Find("kazanmasesi").GetComponent<AudioSource>();
+        kazanmasesi =GameObject.Find("kazanmasesi").GetComponent<AudioSource>();
         if(sahne>12){
         if(GameObject.Find("portalsesi") !=null){
-        cccaudio =GameObject.Find("portalsesi").GetComponent<AudioSource>();
+        portalsesi =GameObject.Find("portalsesi").GetComponent<AudioSource>();
         }
         if(GameObject.Find("yesil-portal")!=null){
         yesil_portal = GameObject.Find("yesil-portal");
@@ -196,8 +196,8 @@ public class topatici : MonoBehaviour
         }
 
         if(Input.touchCount>0 && PlayerPrefs.GetString("oyuncuoynamasin")==string.Empty){
-        hit2 = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position), Vector2.zero);  
-            if(hit2.collider!=null && hit2.transform.gameObject.name == "top-alani"){
+        hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position), Vector2.zero);  
+            if(hit.collider!=null && hit.transform.gameObject.name == "top-alani"){
                 rb.velocity = new Vector2(0f, 700f);
                 PlayerPrefs.SetString("oyuncuoynamasin","oynamasin");
                 PlayerPrefs.SetString("surebaslasin","basladi");
@@ -213,8 +213,8 @@ public class topatici : MonoBehaviour
 
         if(Input.touchCount>0 && sahne>3){
         if (Input.GetTouch(0).phase == TouchPhase.Began){
-            hit2 = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position), Vector2.zero);  
-            if(hit2.collider!=null && hit2.transform.gameObject.name == "top1" && renkler!="yesil"){
+            hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position), Vector2.zero);  
+            if(hit.collider!=null && hit.transform.gameObject.name == "top1" && renkler!="yesil"){
                 myRenderer.color = new Color32(0,255,24 , 255);
                 renkler = "yesil";
                 if( sahne>36  && sahne !=50){
@@ -231,7 +231,7 @@ public class topatici : MonoBehaviour
                     mavi_portal_2D.offset= new Vector2(0,0);}
                 }
                 }
-            else if(hit2.collider!=null && hit2.transform.gameObject.name == "top2" && renkler!="mavi")
+            else if(hit.collider!=null && hit.transform.gameObject.name == "top2" && renkler!="mavi")
             {
                 myRenderer.color = new Color32(92,86, 255, 255);
                 renkler = "mavi";
@@ -249,7 +249,7 @@ public class topatici : MonoBehaviour
                     mavi_portal_2D.offset= new Vector2(535f,0);}
                 }
             }
-           else if(hit2.collider!=null && hit2.transform.gameObject.name == "top3" && renkler!="mor")
+           else if(hit.collider!=null && hit.transform.gameObject.name == "top3" && renkler!="mor")
             {
                 myRenderer.color = new Color32(253,116, 255, 255);
                 renkler = "mor";
@@ -266,7 +266,7 @@ public class topatici : MonoBehaviour
                     mavi_portal_2D.offset= new Vector2(0,0);}
                 }
             }
-            else if(hit2.collider!=null && hit2.transform.gameObject.name == "top4" && renkler!="red")
+            else if(hit.collider!=null && hit.transform.gameObject.name == "top4" && renkler!="red")
             { 
                 myRenderer.color = new Color32(255,62, 62, 255);
                 renkler = "red";
@@ -302,7 +302,7 @@ public class topatici : MonoBehaviour
 
     
 
-    IEnumerator ayceceleer()
+    IEnumerator YeniSahneyeGec()
     {
     yield return new WaitForSeconds(1);
     SceneManager.LoadScene(yenisahnem);}
@@ -313,7 +313,7 @@ public class topatici : MonoBehaviour
            
         elektrikim.enabled=false;
         elektriksesi.Stop();
-        ccaudio.Play();
+        kazanmasesi.Play();
         rb.velocity = new Vector2(0, 0);
         if(PlayerPrefs.GetString("skormodu")=="aktif")
         {
@@ -337,7 +337,7 @@ public class topatici : MonoBehaviour
          if (Application.internetReachability == NetworkReachability.NotReachable)
         {
 
-        StartCoroutine(ayceceleer());
+        StartCoroutine(YeniSahneyeGec());
         }
 
         else{
@@ -358,14 +358,14 @@ public class topatici : MonoBehaviour
         else
         {
 
-        StartCoroutine(ayceceleer());
+        StartCoroutine(YeniSahneyeGec());
         }
         if(sahne>3){
             loadCount++;}
          }
         }
         if(other.gameObject.name == "mor-portal" || other.gameObject.name == "red-portal" || other.gameObject.name == "mavi-portal" || other.gameObject.name == "yesil-portal"){
-            cccaudio.Play();
+            portalsesi.Play();
         }
         
 
@@ -391,38 +391,38 @@ public class topatici : MonoBehaviour
 
           if (coll.gameObject.name == "yesil-engel"  && renkler =="yesil"){
             yesilcan.hp--;
-            maudio.Play();
+            kirilmamasesi.Play();
             }
           else if (coll.gameObject.name == "yesil-engel-1"  && renkler =="yesil"){
             yesilcan_1.hp--;
-            maudio.Play();
+            kirilmamasesi.Play();
             }
           else if (coll.gameObject.name == "red-engel"  && renkler =="red"){
             redcan.Hp--;
-            maudio.Play();
+            kirilmamasesi.Play();
             }
           else if (coll.gameObject.name == "red-engel-1"  && renkler =="red"){
             redcan_1.Hp--;
-            maudio.Play();
+            kirilmamasesi.Play();
             }
           else if (coll.gameObject.name == "mor-engel"  && renkler =="mor"){
             morcan.Hp--;
-            maudio.Play();
+            kirilmamasesi.Play();
             }
           else if (coll.gameObject.name == "mor-engel-1"  && renkler =="mor"){
             morcan_1.Hp--;
-            maudio.Play();
+            kirilmamasesi.Play();
             }
           else if (coll.gameObject.name == "mavi-engel"  && renkler =="mavi"){
             mavican.Hp--;
-            maudio.Play();
+            kirilmamasesi.Play();
             }
           else if (coll.gameObject.name == "mavi-engel-1"  && renkler =="mavi"){
             mavican_1.Hp--;
-            maudio.Play();
+            kirilmamasesi.Play();
             }
         else{
-        audios.Play();}
+        kirilmasesi.Play();}
         }
 
 
